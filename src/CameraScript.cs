@@ -17,8 +17,7 @@ public class CameraScript : MonoBehaviour {
 			0
 		);
 
-		// Not normalized: full diagonal input moves about 7.07 units per second.
-		Vector3 movement = direction*speed;
+		Vector3 movement = Vector3.ClampMagnitude (direction, 1.0f)*speed;
 
 		if (globality.controlledMonk) {
 
